@@ -1,0 +1,10 @@
+namespace Maps.Plugins.Interfaces.Services.AnalyticsService.AnalyticsProvider.Dataset.AnalyticsDatasetParameters
+{
+    /// <summary>
+    /// Read IsValid after setting Value.
+    /// </summary>
+    public interface IAnalyticsGrainSize : IAnalyticsDatasetParameter
+    {
+        double Value { get; set; }
+    }
+}
