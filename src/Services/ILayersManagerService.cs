@@ -32,53 +32,6 @@ namespace Maps.Plugins.Interfaces.Services
     }
 
     /// <summary>
-    /// The event arguments class describing a plane change event occurred for a TileLayer
-    /// </summary>
-    public class TileLayerPlaneEventArgs : TileLayerEventArgs
-    {
-        /// <summary>
-        /// The plane that was reset.
-        /// </summary>
-        public int Plane { get; set; }
-    }
-
-    /// <summary>
-    /// The event arguments class describing the id of the updated TileLayer.
-    /// </summary>
-    public class TileLayerEventArgs : EventArgs
-    {
-        public Guid TileSetGuid { get; set; }
-    }
-
-    /// <summary>
-    /// The event arguments class describing a change event occurred for a TileLayer
-    /// </summary>    
-    public class TileLayerChangeEventArgs : TileLayerEventArgs
-    {
-        /// <summary>
-        /// Name of the property that changed.
-        /// </summary>
-        public string PropertyName { get; set; }
-    }
-
-    /// <summary>
-    /// The event arguments class describing a resize event occurred for a TileLayer
-    /// </summary>    
-    public class TileLayerResizedEventArgs : TileLayerEventArgs
-    {
-        /// <summary>
-        /// New grid size; OffsetRow and OffsetCol give how far the grid moved.
-        /// </summary>
-        public int TileRowCount { get; set; }
-
-        public int TileColumnCount { get; set; }
-
-        public int OffsetRow { get; set; }
-
-        public int OffsetCol { get; set; }
-    }
-
-    /// <summary>
     /// The interface for layers manager service.
     /// </summary>
     public interface ILayersManagerService

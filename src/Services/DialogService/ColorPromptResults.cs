@@ -1,5 +1,6 @@
 using System.Windows.Media;
 using Maps.Plugins.Interfaces.Services.DialogFactoryService.Dialogs;
+using MessageDialog = Maps.Plugins.Interfaces.Services.DialogFactoryService.Dialogs.MessageDialog;
 
 namespace Maps.Plugins.Interfaces.Services.DialogService
 {
