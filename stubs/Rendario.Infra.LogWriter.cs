@@ -35,10 +35,6 @@ namespace Rendario.Infra.LogWriter
         {
             var entry = $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff}\t{severity}\t{category}\t{originator}\t{message}{Environment.NewLine}";
             var bytes = Encoding.UTF8.GetBytes(entry.Replace('\0', ' '));
-            if (bytes.Length >= stream.Length)
-            {
-                Array.Resize(ref bytes, (int)stream.Length - 1);
-            }
             if (position + bytes.Length + 1 > stream.Length)
             {
                 position = 0;
