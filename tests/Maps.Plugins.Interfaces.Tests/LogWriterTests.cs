@@ -113,5 +113,11 @@ namespace Maps.Plugins.Interfaces.Tests
 
             Assert.Equal(new[] { "Time,Tag,Originator", "00:00:01,start,Tester,a,b", "00:00:02,stop,Tester" }, File.ReadAllLines(path));
         }
+
+        [Fact]
+        public void CategoryAllCoversEveryCategory()
+        {
+            Assert.All(Enum.GetValues(typeof(Category)).Cast<Category>(), category => Assert.Equal(category, Category.All & category));
+        }
     }
 }

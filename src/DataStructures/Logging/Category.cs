@@ -66,7 +66,7 @@ namespace Maps.Plugins.Interfaces.DataStructures.Logging
         DecisionPoint = 0x00002000,
 
         /// <summary>
-        /// Service is 0x00200000, so it lies in the third byte, which All only partly covers.
+        /// Service is 0x00200000, in the third byte; All covers it.
         /// </summary>
         Service = 0x00200000,
 
@@ -95,7 +95,7 @@ namespace Maps.Plugins.Interfaces.DataStructures.Logging
         /// <summary>
         /// All categories.
         /// </summary>
-        All = 0xFF0FFFFF
+        All = 0xFF2FFFFF
         #endregion
     }
 }
