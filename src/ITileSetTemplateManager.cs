@@ -47,9 +47,9 @@ namespace Maps.Plugins.Interfaces
         /// The on update template.
         /// </summary>
         /// <param name="targetTemplate">The target template.</param>
-        /// <param name="sourcetemplate">The sourcetemplate.</param>
+        /// <param name="sourceTemplate">The sourceTemplate.</param>
         /// <returns>The <see cref="bool"/>.</returns>
-        bool OnUpdateTemplate(ITileSetTemplate targetTemplate, ITileSetTemplate sourcetemplate);
+        bool OnUpdateTemplate(ITileSetTemplate targetTemplate, ITileSetTemplate sourceTemplate);
 
         /// <summary>
         /// Called when the mode of the template changed.

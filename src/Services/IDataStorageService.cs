@@ -22,11 +22,11 @@ namespace Maps.Plugins.Interfaces.Services
         /// 3 if the file was copied into the project folder and added to the trusted files list.
         /// 4 if the file WAS NOT copied into the project folder BUT is considered trusted.
         /// </summary>
-        IDataStoreResult StoreFile(string sourceFilelePath, IPluginDescriptor pluginDescriptor = null, bool overWrite = false);
+        IDataStoreResult StoreFile(string sourceFilePath, IPluginDescriptor pluginDescriptor = null, bool overWrite = false);
 
         /// <summary>
         /// Same as StoreFile, but the stored file is linked to the layer with the given guid.
         /// </summary>
-        IDataStoreResult StoreFileForLayer(string sourceFilelePath, Guid layerGuid, IPluginDescriptor pluginDescriptor = null, bool overWrite = false);
+        IDataStoreResult StoreFileForLayer(string sourceFilePath, Guid layerGuid, IPluginDescriptor pluginDescriptor = null, bool overWrite = false);
     }
 }

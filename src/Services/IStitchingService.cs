@@ -39,8 +39,8 @@ namespace Maps.Plugins.Interfaces.Services
         /// </summary>
         /// <param name="tileLayers">a list of tile layers</param>
         /// <param name="autoStart">true/false parameter indicating whether parameter autostart should be set to the stitch job</param>
-        /// <param name="targetDirector">the directory where the stitching output files should be written</param>
-        void QueueStitchAndAdjustAllJobs(IList<ITileLayer> tileLayers, bool autoStart, string targetDirector);
+        /// <param name="targetDirectory">the directory where the stitching output files should be written</param>
+        void QueueStitchAndAdjustAllJobs(IList<ITileLayer> tileLayers, bool autoStart, string targetDirectory);
 
         /// <summary>
         /// Queues a normalized stitch job for the specified tile layer

@@ -32,7 +32,7 @@ namespace Maps.Plugins.Interfaces.Services
         /// <summary>
         /// The flag tells an interrupted workflow apart from one ending normally.
         /// </summary>
-        void EndWorkflow(bool interupt);
+        void EndWorkflow(bool interrupt);
 
         void StartGlobalAlignment();
 

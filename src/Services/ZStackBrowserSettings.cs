@@ -14,12 +14,12 @@ namespace Maps.Plugins.Interfaces.Services
         /// <summary>
         /// Last argument fills MaxImagesCapacityMB despite the MP in its name.
         /// </summary>
-        public ZStackBrowserSettings(int numRows, int numColumns, int maxImageResolutionX, int maxImagesCapacityMP)
+        public ZStackBrowserSettings(int numRows, int numColumns, int maxImageResolutionX, int maxImagesCapacityMB)
         {
             NumRows = numRows;
             NumColumns = numColumns;
             MaxImageResolutionX = maxImageResolutionX;
-            MaxImagesCapacityMB = maxImagesCapacityMP;
+            MaxImagesCapacityMB = maxImagesCapacityMB;
         }
 
         public ZStackBrowserSettings Clone() => new ZStackBrowserSettings(NumRows, NumColumns, MaxImageResolutionX, MaxImagesCapacityMB);

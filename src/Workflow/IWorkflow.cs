@@ -72,9 +72,9 @@ namespace Maps.Plugins.Interfaces.Workflow
         void StartWorkflow();
 
         /// <summary>
-        /// interupt is true when the workflow is stopped before it is complete.
+        /// interrupt is true when the workflow is stopped before it is complete.
         /// </summary>
-        void EndWorkflow(bool interupt);
+        void EndWorkflow(bool interrupt);
 
         /// <summary>
         /// Raised whenever CurrentStep changes.

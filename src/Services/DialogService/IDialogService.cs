@@ -38,9 +38,9 @@ namespace Maps.Plugins.Interfaces.Services.DialogService
     /// <param name="title">The title.</param>
     /// <param name="message">The message.</param>
     /// <param name="buttons">The buttons.</param>
-    /// <param name="imageresourceName">Custom image.</param>
+    /// <param name="imageResourceName">Custom image.</param>
     /// <returns>Returns <see cref="MessageDialog.Result"/></returns>
-    MessageDialog.Result ShowMessage(string title, string message, ButtonPreset buttons, string imageresourceName);
+    MessageDialog.Result ShowMessage(string title, string message, ButtonPreset buttons, string imageResourceName);
 
     /// <summary>
     /// This is a message dialog with title "Unexpected error" with error icon.

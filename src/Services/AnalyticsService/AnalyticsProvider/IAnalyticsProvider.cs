@@ -28,7 +28,7 @@ namespace Maps.Plugins.Interfaces.Services.AnalyticsService.AnalyticsProvider
         /// <summary>
         /// The maps template id links the new analytics template to a template in this application.
         /// </summary>
-        IAnalyticsTemplate CreateTemplate(Guid mapsTempalteId, Guid analyticsDatasetId, bool isAcquisitionEnabled);
+        IAnalyticsTemplate CreateTemplate(Guid mapsTemplateId, Guid analyticsDatasetId, bool isAcquisitionEnabled);
         
         IAnalyticsTemplate GetTemplate(Guid mapsTemplateId);
         

@@ -7,7 +7,7 @@ namespace Maps.Plugins.Interfaces.Services.DialogFactoryService.Dialogs.MessageD
   public interface ICustomImageMessageContentViewModel: IViewModel
   {
     /// <summary>
-    /// Name of the image resource to show, as passed to ShowMessage in its imageresourceName
+    /// Name of the image resource to show, as passed to ShowMessage in its imageResourceName
     /// argument.
     /// </summary>
     string ImageResourceName { get; set; }
